@@ -1,0 +1,9 @@
+using System;
+
+namespace ZalleDor
+{
+    public static class MainWorker
+    {
+        public static string userPathSettings = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + @"\ARRL-Kids-Day";
+    }
+}

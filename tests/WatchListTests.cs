@@ -3,12 +3,20 @@ using System.IO;
 using Xunit;
 using ZalleDor;
 
-public class WatchListTests
+public class WatchListTests : IDisposable
 {
-    // Points the settings folder at a new temporary one and returns the logging program's beside it.
-    static string NewSettings()
+    // This test's temporary folder, removed after it.
+    readonly string temp = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+
+    public void Dispose()
     {
-        string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        Directory.Delete(temp, true);
+    }
+
+    // Points the settings folder at a new one under it and returns the logging program's beside it.
+    string NewSettings()
+    {
+        string root = Path.Combine(temp, Guid.NewGuid().ToString());
         MainWorker.userPathSettings = Directory.CreateDirectory(Path.Combine(root, "ARRL-Kids-Day")).FullName;
         return Directory.CreateDirectory(Path.Combine(root, "ACLog")).FullName;
     }

@@ -32,11 +32,10 @@ namespace ZalleDor
                 foreach (string rec in FileFunctions.ReadAsciiFile(fileToOpen, true))
                 {
                     VariablesWatchListRecords wlr = new VariablesWatchListRecords();
-                    // A line with fewer than two fields throws at the index below and stops
-                    // loading the remaining lines.
+                    // A line with only a call gets an empty description.
                     List<string> recoutput = StringFunctions.ParseCommaDelimitedData(rec);
                     wlr.Call = recoutput[0];
-                    wlr.Description = recoutput[1];
+                    wlr.Description = recoutput.Count > 1 ? recoutput[1] : "";
                     WatchListRecords.WatchlistRecords.Add(wlr);
                 }
 

@@ -24,11 +24,12 @@ public class WatchListTests : IDisposable
     [Fact]
     public void LoadsWatchListAndMatchesExactly()
     {
-        File.WriteAllText(Path.Combine(NewSettings(), "WatchList.txt"), "K1ABC,Alice\n\nW2XYZ,Bob\n");
+        File.WriteAllText(Path.Combine(NewSettings(), "WatchList.txt"), "K1ABC,Alice\n\nN0CALL\nW2XYZ,Bob\n");
         WatchList.OpenWatchListFile();
         Assert.Equal("Alice", WatchList.SearchWatchList("K1ABC"));
         Assert.Equal("Bob", WatchList.SearchWatchList("W2XYZ"));
         Assert.True(WatchList.SearchWatchListBool("K1ABC"));
+        Assert.True(WatchList.SearchWatchListBool("N0CALL"));
         foreach (string call in new[] { "N0NE", "k1abc" })
         {
             Assert.Equal("", WatchList.SearchWatchList(call));

@@ -12,8 +12,7 @@ namespace ZalleDor
             // Swaps the folder name so the path points at the logging program's settings folder
             // instead of this program's.
             fileToOpen = fileToOpen.Replace("ARRL-Kids-Day", "ACLog");
-            bool check = ApplicationPath.DirectoryExists(fileToOpen);
-            if (!check)
+            if (!ApplicationPath.DirectoryExists(fileToOpen))
             {
                 return;
             }
@@ -23,8 +22,7 @@ namespace ZalleDor
                 // Cleared before the file check, so a missing file leaves an empty list rather
                 // than stale entries.
                 WatchListRecords.WatchlistRecords.Clear();
-                check = ApplicationPath.FileExists(fileToOpen);
-                if (!check)
+                if (!ApplicationPath.FileExists(fileToOpen))
                 {
                     return;
                 }

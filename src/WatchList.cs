@@ -40,8 +40,7 @@ namespace ZalleDor
           }
          catch (Exception exParse)
          {
-             string reason = exParse.Message;
-             MessageBox.Show(reason, "Error Opening Watch List", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+             MessageBox.Show(exParse.Message, "Error Opening Watch List", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
          }
        }
 
